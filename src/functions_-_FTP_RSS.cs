@@ -687,7 +687,6 @@ internal class ftp_class{	// FTP function
         	request.Credentials = new NetworkCredential(username,password);
             try
             {
-		request.GetResponse();
                	FileStream fileStream=new FileStream(path_rss,FileMode.Open);
                 // The buffer holds the whole file. Convert.ToInt32 throws OverflowException for
                 // files larger than int.MaxValue bytes, and that exception is not one of the
@@ -699,6 +698,7 @@ internal class ftp_class{	// FTP function
         	Stream requestStream=request.GetRequestStream();
         	requestStream.Write(fsData,0,fsData.Length);
         	requestStream.Close();
+        	request.GetResponse();
         	request.Abort();
             }
             catch (WebException wEx)
@@ -785,7 +785,6 @@ internal class ftp_class{	// FTP function
         	request.Credentials =new NetworkCredential(username,password);
             try
             {
-		request.GetResponse();
         	FileStream fileStream=new FileStream(path_atom,FileMode.Open);
         	byte[] fsData = new byte[fileStream.Length];
         	fileStream.Read(fsData,0,Convert.ToInt32(fileStream.Length));
@@ -794,6 +793,7 @@ internal class ftp_class{	// FTP function
         	Stream requestStream=request.GetRequestStream();
         	requestStream.Write(fsData,0,fsData.Length);
         	requestStream.Close();
+        	request.GetResponse();
         	request.Abort();
             }
             catch (WebException wEx)

@@ -146,7 +146,7 @@ namespace Easy_Feed_Editor
 		
 		private void lade_kommandozeile(string str)
 		{
-			aktuelle_datei = new feed_object(str);
+			load_do(str, true);
 			// fehler sets this flag when it closes the file. The feed is then not shown, and the
 			// flag is cleared so the next attempt starts clean.
 			if(!fehler_aufgetreten)
@@ -845,6 +845,8 @@ namespace Easy_Feed_Editor
 				return;
 			}
 			config_info conf = new config_info();
+			// a flag left by an earlier failed load must not hide the new feed
+			fehler_aufgetreten = false;
 			aktuelle_datei = new feed_object(true, conf.getLanguageCode());
 			if(!fehler_aufgetreten)
 			{
@@ -894,7 +896,10 @@ namespace Easy_Feed_Editor
 			kategorie_umbenennen renameWindow = new kategorie_umbenennen(aktuelle_datei);
 			try
 			{
-				renameWindow.ShowDialog();
+				if(renameWindow.ShowDialog() == DialogResult.OK)
+				{
+					anders_gemacht(false);
+				}
 			}
 			catch(ObjectDisposedException)
 			{
@@ -1097,7 +1102,10 @@ namespace Easy_Feed_Editor
 			kategorie_loeschen deleteWindow = new kategorie_loeschen(aktuelle_datei);
 			try
 			{
-				deleteWindow.ShowDialog();
+				if(deleteWindow.ShowDialog() == DialogResult.OK)
+				{
+					anders_gemacht(false);
+				}
 			}
 			catch(ObjectDisposedException)
 			{

@@ -1,5 +1,9 @@
 using NUnit.Framework;
+using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using dotFeedLib;
 
 namespace Easy_Feed_Editor
@@ -7,6 +11,12 @@ namespace Easy_Feed_Editor
     [TestFixture]
     public class tests1
     {
+        [SetUp]
+        public void freshConfig()
+        {
+            test_config.fresh();
+        }
+
         [Test]
         public void checkFeedModule()
         {
@@ -42,7 +52,18 @@ namespace Easy_Feed_Editor
         [Test]
         public static void testMimeDetection()
         {
-            getMediaInformation mediaobj = new getMediaInformation("http://media.example/screenshots/menu.jpg");
+            // a listener on 127.0.0.1 answers the one request with a few bytes
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            server.BeginAcceptSocket(delegate(IAsyncResult r) {
+                using (Socket s = server.EndAcceptSocket(r))
+                {
+                    s.Receive(new byte[4096]);
+                    s.Send(Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: 3\r\n\r\njpg"));
+                }
+            }, null);
+            getMediaInformation mediaobj = new getMediaInformation("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/screenshots/menu.jpg");
+            server.Stop();
             Assert.AreEqual("image/jpeg", mediaobj.MimeType);
 
         }

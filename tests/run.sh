@@ -23,4 +23,7 @@ export MONO_IOMAP=all XDG_CONFIG_HOME="$(mktemp -d)"
 # through http_proxy; WebClient reads it once per process, so it is set here, on a free port.
 export http_proxy="http://127.0.0.1:$(/usr/bin/python3 -c 'import socket; s = socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')/"
 cd tests/bin/Debug
-nunit-console tests.dll -nologo -xml=../../TestResult.xml "$@"
+# The runner is started from this folder, so that Application.StartupPath is the program's folder
+# with its config/ beside it, as at a real start.
+cp /usr/lib/nunit/nunit-console.exe /usr/lib/nunit/nunit-console.exe.config .
+mono nunit-console.exe tests.dll -nologo -xml=../../TestResult.xml "$@"

@@ -23,13 +23,11 @@ namespace Easy_Feed_Editor
 
 		// Under nunit-console, hauptfenster also opens nunit-console's first argument (tests.dll)
 		// as a command-line feed, which ends in a fehler window.
-
-		// restoreSettings.restore() copies Application.StartupPath + "\config\", which under
-		// nunit-console is /usr/lib/nunit (a system folder); so the fresh folder here is filled by
-		// the same restoreSettings.copy from the program's own config folder (see test_config).
 		[Test]
-		public void firstStartStoresChoicesOnlyOnce()
+		public void firstStartRestoresConfigAndStoresChoicesOnlyOnce()
 		{
+			// without a config folder the start restores the shipped one from beside the program
+			Directory.Delete(config_helper_class.path_of_config(), true);
 			hauptfenster main;
 			using (dialog_watcher w = new dialog_watcher(f => {
 				if (f is settings_first_start)

@@ -147,20 +147,6 @@ namespace Easy_Feed_Editor
 		private void lade_kommandozeile(string str)
 		{
 			load_do(str, true);
-			// fehler sets this flag when it closes the file. The feed is then not shown, and the
-			// flag is cleared so the next attempt starts clean.
-			if(!fehler_aufgetreten)
-			{
-				// The history starts from the loaded state, so undo can never go back past it.
-				hist = new history(aktuelle_datei.compose_xml(feedTypes.rss));
-				form_aktualisieren();
-				opened(false);
-				setWindowTitle(str);
-			}
-			else
-			{
-				fehler_aufgetreten = false;
-			}
 		}
 		
 		private void load_do(string filename, bool is_file)

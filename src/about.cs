@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Easy_Feed_Editor
@@ -14,6 +15,7 @@ namespace Easy_Feed_Editor
 		#region declaration of variables
 		private System.Windows.Forms.Label headline;
 		private System.Windows.Forms.Label aboutText;
+		private System.Windows.Forms.TextBox licenseBox;
 		private System.Windows.Forms.Label version;
 		private System.Windows.Forms.LinkLabel supportSite;
 		private System.Windows.Forms.Button projectsEfeIsBasedOn;
@@ -35,6 +37,7 @@ namespace Easy_Feed_Editor
 
 			this.headline = new System.Windows.Forms.Label();
 			this.aboutText = new System.Windows.Forms.Label();
+			this.licenseBox = new System.Windows.Forms.TextBox();
 			this.version = new System.Windows.Forms.Label();
 			this.supportSite = new System.Windows.Forms.LinkLabel();
 			this.projectsEfeIsBasedOn = new System.Windows.Forms.Button();
@@ -58,16 +61,26 @@ namespace Easy_Feed_Editor
 			this.aboutText.Size = new System.Drawing.Size(440, 110);
 			this.aboutText.Text = lang.aboutEasyFeedEditorText;
 			// 
+			// licenseBox
+			// 
+			this.licenseBox.Location = new System.Drawing.Point(12, 160);
+			this.licenseBox.Multiline = true;
+			this.licenseBox.Name = "licenseBox";
+			this.licenseBox.ReadOnly = true;
+			this.licenseBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.licenseBox.Size = new System.Drawing.Size(440, 160);
+			this.licenseBox.Text = File.ReadAllText(Path.Combine(Application.StartupPath, "license.txt"));
+			// 
 			// version
 			// 
-			this.version.Location = new System.Drawing.Point(12, 160);
+			this.version.Location = new System.Drawing.Point(12, 326);
 			this.version.Name = "version";
 			this.version.Size = new System.Drawing.Size(440, 20);
 			this.version.Text = lang.version + " " + Application.ProductVersion;
 			// 
 			// supportSite
 			// 
-			this.supportSite.Location = new System.Drawing.Point(12, 184);
+			this.supportSite.Location = new System.Drawing.Point(12, 350);
 			this.supportSite.Name = "supportSite";
 			this.supportSite.Size = new System.Drawing.Size(440, 20);
 			this.supportSite.Text = lang.humanReadableSupportSite;
@@ -76,7 +89,7 @@ namespace Easy_Feed_Editor
 			// 
 			// projectsEfeIsBasedOn
 			// 
-			this.projectsEfeIsBasedOn.Location = new System.Drawing.Point(12, 214);
+			this.projectsEfeIsBasedOn.Location = new System.Drawing.Point(12, 380);
 			this.projectsEfeIsBasedOn.Name = "projectsEfeIsBasedOn";
 			this.projectsEfeIsBasedOn.Size = new System.Drawing.Size(216, 40);
 			this.projectsEfeIsBasedOn.Text = lang.projectsEfeIsBasedOn;
@@ -84,7 +97,7 @@ namespace Easy_Feed_Editor
 			// 
 			// searchForUpdates
 			// 
-			this.searchForUpdates.Location = new System.Drawing.Point(236, 214);
+			this.searchForUpdates.Location = new System.Drawing.Point(236, 380);
 			this.searchForUpdates.Name = "searchForUpdates";
 			this.searchForUpdates.Size = new System.Drawing.Size(216, 40);
 			this.searchForUpdates.Text = lang.searchForUpdates;
@@ -93,7 +106,7 @@ namespace Easy_Feed_Editor
 			// ok
 			// 
 			this.ok.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.ok.Location = new System.Drawing.Point(358, 266);
+			this.ok.Location = new System.Drawing.Point(358, 432);
 			this.ok.Name = "ok";
 			this.ok.Size = new System.Drawing.Size(94, 25);
 			this.ok.Text = ui.OK;
@@ -107,7 +120,7 @@ namespace Easy_Feed_Editor
 			// 
 			this.AcceptButton = this.ok;
 			this.CancelButton = this.ok;
-			this.ClientSize = new System.Drawing.Size(464, 303);
+			this.ClientSize = new System.Drawing.Size(464, 469);
 			this.Controls.Add(this.headline);
 			this.Controls.Add(this.aboutText);
 			this.Controls.Add(this.version);
@@ -115,6 +128,8 @@ namespace Easy_Feed_Editor
 			this.Controls.Add(this.projectsEfeIsBasedOn);
 			this.Controls.Add(this.searchForUpdates);
 			this.Controls.Add(this.ok);
+			// added last, so that the licence box is not the first to take the focus
+			this.Controls.Add(this.licenseBox);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;

@@ -97,6 +97,7 @@ namespace Easy_Feed_Editor
 			InitializeComponent();
 			entries.MouseDown += new MouseEventHandler(entries_down);
 			entries.DoubleClick += new EventHandler(entries_double);
+			entries.KeyDown += new KeyEventHandler(EntriesKeyDown);
 			
 			// first start wizard: this will only be opened when the user starts the program for the first time 
 			config_info conf = new config_info();
@@ -497,6 +498,7 @@ namespace Easy_Feed_Editor
 			pictureBox4.Image = (Image)resources.GetObject("pictureBox4.Image");
 			canSave = false;
 			canSaveAs = false;
+			headerUndFooterToolStripMenuItem.Enabled = false;
 			changePictureSizeInfoIcon(2);
 			selbst_eintragen.Checked = false;
 			hist_back.Enabled = false;
@@ -761,8 +763,8 @@ namespace Easy_Feed_Editor
 			}
 			// Calls from text boxes pass true. The first keystroke records a history step and sets
 			// is_locked, and further keystrokes within timer4's 5000 ms return here. Text typed
-			// during that time reaches the feed object only on a later call. Saving and HTML
-			// export call writeChangesToFeedObject themselves, so they still see it.
+			// during that time reaches the feed object only on a later call. Saving, HTML export
+			// and the FTP upload call writeChangesToFeedObject themselves, so they still see it.
 			if(is_locked && checkWhetherLocked)
 			{
 				return;
@@ -911,6 +913,8 @@ namespace Easy_Feed_Editor
 		
 		public void ftp_upload()
 		{
+			updateGenerator();
+			writeChangesToFeedObject();
 			// Both formats are written to temporary files so the FTP window can upload either one.
 			string rssTemp = Path.GetTempFileName();
 			string atomTemp = Path.GetTempFileName();

@@ -238,5 +238,31 @@ namespace Easy_Feed_Editor
 			entry[] saved = new feed(folder + "/edited.rss").entries;
 			Assert.AreEqual(new string[] { "Copy of Second", "First" }, new string[] { saved[0].title, saved[1].title });
 		}
+
+		// raises the control's KeyDown as a key pressed on it does
+		static void press(Control c, Keys key)
+		{
+			typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
+		}
+
+		[Test]
+		public void deleteAndReturnKeysInEntryList()
+		{
+			clickAndChoose("toolStripButton1", folder + "/sample.rss");
+			ListView entries = find<ListView>("entries");
+			find<TabControl>("tabControl1").SelectedTab = (TabPage)entries.Parent;
+			entries.Items[0].Selected = true;
+			press(entries, Keys.Delete);
+			Assert.AreEqual("Second", entries.Items[0].Text);
+			clickAndChoose("button_save_as", folder + "/edited.rss");
+			Assert.AreEqual(1, new feed(folder + "/edited.rss").entries.Length);
+
+			entries.Items[0].Selected = true;
+			using (dialog_watcher w = new dialog_watcher(null))
+			{
+				press(entries, Keys.Return);
+				Assert.AreEqual(new string[] { "editAnEntry" }, w.seen);
+			}
+		}
 	}
 }

@@ -93,6 +93,34 @@ namespace Easy_Feed_Editor
 		}
 		
 		[Test]
+		public void uploadFromMainWindowTakesWhatWasJustTyped()
+		{
+			addServer("pass");
+			new config_info().update_value("already_started", "true");
+			string path = Path.GetTempFileName();
+			File.WriteAllText(path, new feed_object(true, "en-en").compose_xml(feedTypes.rss));
+			hauptfenster main;
+			using (new dialog_watcher(null))
+			{
+				main = new hauptfenster();
+				main.Show();
+			}
+			main.lade_net(path);
+			// the second change comes within the 5 seconds in which typing is collected
+			find(main, "titel").Text = "Garden";
+			find(main, "titel").Text = "Garden 2026";
+			using (new dialog_watcher(f => { ((Button)find(f, "okButton")).PerformClick(); f.Close(); }))
+			{
+				((ToolStrip)find(main, "toolStrip1")).Items["uploadButton"].PerformClick();
+			}
+			Assert.AreEqual("Garden 2026", new feed(Path.Combine(folder, "feed.rss")).title);
+			using (new dialog_watcher(f => f.DialogResult = DialogResult.No))
+			{
+				main.Close();
+			}
+		}
+		
+		[Test]
 		public void wrongPasswordAskedForShowsError()
 		{
 			addServer("");

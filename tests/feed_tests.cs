@@ -33,15 +33,10 @@ namespace Easy_Feed_Editor
 		public void prepare()
 		{
 			test_config.fresh();
-			new config_info().update_value("already_started", "true");
 			folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 			Directory.CreateDirectory(folder);
 			File.WriteAllText(folder + "/sample.rss", rss);
-			using (new dialog_watcher(null))
-			{
-				main = new hauptfenster();
-				main.Show();
-			}
+			main = test_config.mainWindow();
 		}
 
 		[TearDown]

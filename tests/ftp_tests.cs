@@ -96,15 +96,9 @@ namespace Easy_Feed_Editor
 		public void uploadFromMainWindowTakesWhatWasJustTyped()
 		{
 			addServer("pass");
-			new config_info().update_value("already_started", "true");
 			string path = Path.GetTempFileName();
 			File.WriteAllText(path, new feed_object(true, "en-en").compose_xml(feedTypes.rss));
-			hauptfenster main;
-			using (new dialog_watcher(null))
-			{
-				main = new hauptfenster();
-				main.Show();
-			}
+			hauptfenster main = test_config.mainWindow();
 			main.lade_net(path);
 			// the second change comes within the 5 seconds in which typing is collected
 			find(main, "titel").Text = "Garden";

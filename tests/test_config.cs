@@ -24,6 +24,22 @@ namespace Easy_Feed_Editor
 			}
 			restoreSettings.copy(shipped, folder);
 		}
+
+		/// <summary>
+		/// Starts the main window as a second start does (no first-start pages, the start-up
+		/// notice closed) and shows it.
+		/// </summary>
+		public static hauptfenster mainWindow()
+		{
+			new config_info().update_value("already_started", "true");
+			hauptfenster main;
+			using (new dialog_watcher(null))
+			{
+				main = new hauptfenster();
+				main.Show();
+			}
+			return main;
+		}
 	}
 
 	/// <summary>

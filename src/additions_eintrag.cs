@@ -143,7 +143,7 @@ namespace Easy_Feed_Editor
                             xml = xml + "\r\n";
                             changedLineAlready = true;
                         }
-                        xml = xml + "<" + s + ">" + values[n] + "</" + s + ">\r\n";
+                        xml = xml + "<" + s + ">" + System.Security.SecurityElement.Escape(values[n]) + "</" + s + ">\r\n";
                     }
                     n++;
                 }

@@ -32,7 +32,7 @@ namespace Easy_Feed_Editor
 			}
 			else
 			{
-				string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Easy Feed Editor\\config\\";
+				string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Easy Feed Editor", "config") + System.IO.Path.DirectorySeparatorChar;
 				return path;
 			}
 		}

@@ -557,7 +557,7 @@ namespace Easy_Feed_Editor
                 if (base.lang == newLanguageBaseClass.languages.Spanish)
                 {
                     return
-                        "El archivo no ha sido cargado debido a que usted no está autorizado a cargar archivos (A esta carpeta) o debido a que esta intentando cargar a una carpeta que no existet. El seervidor FTP ha finalizado la conexión (Código de estado: 530). ";
+                        "El archivo no ha sido cargado debido a que usted no está autorizado a cargar archivos (A esta carpeta) o debido a que esta intentando cargar a una carpeta que no existet. El seervidor FTP ha finalizado la conexión (Código de estado: 550). ";
                 }
                 if (base.lang == newLanguageBaseClass.languages.Polish)
                 {
@@ -696,7 +696,7 @@ namespace Easy_Feed_Editor
                 if (base.lang == newLanguageBaseClass.languages.Russian)
                 {
                     return
-                        "FTP-сервер столкнулся с временной проблемой. Вы можете попробывать использовать другой FTP-клиент. FTP-сервер завершил соединение (Statuscode: 5xx (not 530,550,552,553)). ";
+                        "FTP-сервер столкнулся с постоянной проблемой. Вы можете попробывать использовать другой FTP-клиент. FTP-сервер завершил соединение (Statuscode: 5xx (not 530,550,552,553)). ";
                 }
                 return
                     "The FTP-Server encountered a non-temporary problem. You could use another FTP-client. The FTP-server terminated the connectionn (Statuscode: 5xx (not 530,550,552,553)). ";

@@ -75,9 +75,10 @@ namespace Easy_Feed_Editor
 				// GetTempFileName creates an empty file, which DownloadFile overwrites. The copy
 				// remains at localTemp.
 				internal_localTemp = Path.GetTempFileName();
-				WebClient w = new WebClient();
-
-				w.DownloadFile(path, localTemp);
+				using (WebClient w = new WebClient())
+				{
+					w.DownloadFile(path, localTemp);
+				}
 
 				internal_FileSize = new FileInfo(localTemp).Length;
 
@@ -108,13 +109,15 @@ namespace Easy_Feed_Editor
 			}
 			if (success == true)
 			{
-				string contentType = "application/octetstream";
+				string contentType = "application/octet-stream";
 				// The type comes from the registry "Content Type" value for the extension, not
 				// from the downloaded bytes; unregistered extensions keep the default.
 				string ext = Path.GetExtension(path.ToLower());
 				RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey(ext);
 				if (registryKey != null && registryKey.GetValue("Content Type") != null)
 					contentType = registryKey.GetValue("Content Type").ToString();
+				if (registryKey != null)
+					registryKey.Close();
 				internal_MimeType = contentType;
 			}
 		}

@@ -74,17 +74,17 @@ namespace Easy_Feed_Editor
             if (Directory.Exists(path_new_config))
                 delete_old_folder();
 
-            copy(Application.StartupPath + "\\config\\", path_new_config);
+            copy(Path.Combine(Application.StartupPath, "config") + Path.DirectorySeparatorChar, path_new_config);
         }
 
-        //This function copies a folder with its files and subfolders to another folder
+        //This function copies a folder with its files and subfolders to another folder, replacing files that are there already (as after a failed rename)
 
         public static void copy(string src, string dst)
         {
             Directory.CreateDirectory(dst);
 
             foreach (string file in Directory.GetFiles(src))
-                File.Copy(file, file.Replace(src, dst));
+                File.Copy(file, file.Replace(src, dst), true);
 
             foreach (string dir in Directory.GetDirectories(src))
                 copy(dir, dir.Replace(src, dst));
@@ -97,8 +97,8 @@ namespace Easy_Feed_Editor
         {
             try
             {   //Instead of deleting, the folder is renamed and kept as backup.
-                Directory.Move(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Easy Feed Editor\config",
-                                                    Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Easy Feed Editor\trash" + Guid.NewGuid().ToString());
+                Directory.Move(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Easy Feed Editor", "config"),
+                                                    Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Easy Feed Editor", "trash" + Guid.NewGuid().ToString()));
         
                 return 1;
             }
@@ -129,6 +129,9 @@ namespace Easy_Feed_Editor
             }
             catch (Exception)
             {
+                // Without a readable file the list starts empty, and a save writes it anew.
+                doc = new XmlDocument();
+                doc.InnerXml = "<server_info></server_info>";
                 config_info ci = new config_info();
                 error_messages em = new error_messages(ci.getUsedLanguageID());
                 fehler reportError = new fehler("EFE-3.0-SV-O-1", em.EFE_3_0_SV_O_1and2);

@@ -32,10 +32,12 @@ namespace Easy_Feed_Editor
                 string version = Application.ProductVersion;
 
                 myWebClient.DownloadFile("http://updates.example/updateserver/?version="+version+"&lang=" + language + "&portable=" + config_helper_class.is_portable().ToString(), tempFile);
+                myWebClient.Dispose();
 
                 XmlDocument xmldocument = new XmlDocument();
                 xmldocument.XmlResolver = null;
                 xmldocument.Load(tempFile);
+                System.IO.File.Delete(tempFile);
 
                 XmlNode updateCheckResults = xmldocument.SelectSingleNode("update/available");
 

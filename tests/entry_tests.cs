@@ -84,13 +84,13 @@ namespace Easy_Feed_Editor
 				click(f, "renameCategory");
 				((RadioButton)f.Controls.Find("useDifferentDate", true)[0]).Checked = true;
 				((DateTimePicker)f.Controls.Find("datePicker", true)[0]).Value = chosen;
-				set(f, "addition0", "Publisher");
+				set(f, "addition0", "Smith & Sons");
 				click(f, "okButton");
 			});
 			CollectionAssert.AreEqual(new string[] { "a", "c" }, feed.entries[0].categories);
 			Assert.AreEqual("<p>old</p>", feed.entries[0].content);
 			Assert.AreEqual(chosen, feed.entries[0].pubDate);
-			StringAssert.Contains("<dc:publisher>Publisher</dc:publisher>", feed.compose_xml(dotFeedLib.feedTypes.rss));
+			StringAssert.Contains("<dc:publisher>Smith &amp; Sons</dc:publisher>", feed.compose_xml(dotFeedLib.feedTypes.rss));
 		}
 
 		[Test]

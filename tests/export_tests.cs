@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
+using efeTemplate;
 
 namespace Easy_Feed_Editor
 {
@@ -104,6 +105,22 @@ namespace Easy_Feed_Editor
 				f.Close();
 			});
 			Assert.AreEqual(3, offered); // two links and the row for a new one
+		}
+
+		[Test]
+		public void nestedBlocksWhoseNamesShareThePrefix()
+		{
+			File.WriteAllText(target + "/page.html", "<{if(has_title)}>[<{if(has_title_image)}>no</{if(has_title_image)}>]</{if(has_title)}>"
+				+ "<{while(entry)}>(<{while(entry_part)}><{part}/>,</{while(entry_part)}>)</{while(entry)}>");
+			efeTemplateClass tpl = new efeTemplateClass(target + "/page.html");
+			tpl.assign_value("has_title", "true");
+			efeTplArray entry = new efeTplArray();
+			entry.add_var("title", new string[] { "a" });
+			efeTplArray part = new efeTplArray();
+			part.add_var("part", new string[] { "x", "y" });
+			tpl.assing_array("entry", entry);
+			tpl.assing_array("entry_part", part);
+			Assert.AreEqual("[](x,y,)", tpl.parse());
 		}
 
 		[Test]

@@ -138,6 +138,17 @@ namespace Easy_Feed_Editor
 		}
 		
 		[Test]
+		public void managerOpensWithoutServerFile()
+		{
+			File.Delete(config_helper_class.path_of_config() + "server.xml");
+			using (dialog_watcher w = new dialog_watcher(null))
+			{
+				new server_manager().Dispose();
+				Assert.AreEqual(new string[] { "fehler" }, w.seen);
+			}
+		}
+		
+		[Test]
 		public void managerSavesNewServer()
 		{
 			server_manager manager = new server_manager();

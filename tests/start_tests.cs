@@ -48,6 +48,8 @@ namespace Easy_Feed_Editor
 				Assert.AreEqual(new string[] { "MessageBoxForm", "settings_first_start", "settings_first_start_2", "fehler" }, w.seen.ToArray());
 			}
 			main.Dispose();
+			// the folder is named with this system's separators
+			Assert.AreEqual(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Easy Feed Editor", "config") + "/", config_helper_class.path_of_config());
 			XmlDocument doc = config();
 			Assert.AreEqual("true", doc.SelectSingleNode("config/already_started").InnerText);
 			Assert.AreEqual("true", doc.SelectSingleNode("config/enable_automatic_updates").InnerText);

@@ -37,12 +37,14 @@ namespace Easy_Feed_Editor
             string filePath = System.IO.Path.GetTempFileName();
             File.WriteAllText(filePath, strOutput);
             feed_object checkfeed = new feed_object(filePath);
+            File.Delete(filePath);
             Assert.AreEqual(feedObj.title, checkfeed.title);
             Assert.AreEqual(feedObj.authorOfWholeFeed, checkfeed.authorOfWholeFeed);
             strOutput = feedObj.compose_xml(feedTypes.atom1);
             filePath = System.IO.Path.GetTempFileName();
             File.WriteAllText(filePath, strOutput);
             checkfeed = new feed_object(filePath);
+            File.Delete(filePath);
             Assert.AreEqual(feedObj.title, checkfeed.title);
             Assert.AreEqual(feedObj.authorOfWholeFeed, checkfeed.authorOfWholeFeed);
             
@@ -51,6 +53,13 @@ namespace Easy_Feed_Editor
 
         [Test]
         public static void testMimeDetection()
+        {
+            Assert.AreEqual("image/jpeg", mimeOf("/screenshots/menu.jpg"));
+            // an extension with no registered type
+            Assert.AreEqual("application/octet-stream", mimeOf("/screenshots/menu.efe-unknown"));
+        }
+
+        private static string mimeOf(string file)
         {
             // a listener on 127.0.0.1 answers the one request with a few bytes
             TcpListener server = new TcpListener(IPAddress.Loopback, 0);
@@ -62,9 +71,10 @@ namespace Easy_Feed_Editor
                     s.Send(Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: 3\r\n\r\njpg"));
                 }
             }, null);
-            getMediaInformation mediaobj = new getMediaInformation("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/screenshots/menu.jpg");
+            getMediaInformation mediaobj = new getMediaInformation("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + file);
             server.Stop();
-            Assert.AreEqual("image/jpeg", mediaobj.MimeType);
+            File.Delete(mediaobj.localTemp);
+            return mediaobj.MimeType;
 
         }
 

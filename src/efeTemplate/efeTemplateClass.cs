@@ -88,8 +88,9 @@ namespace efeTemplate {
 					// get the array definition
 					efeTplArray tmpA = arrays[arrayNames.IndexOf(var)];
 					
-					// first split the text at the "<{while(PATTERN" opening tag
-					String[] tmpSplit = Regex.Split(text, @"<\{while\(" + var);
+					// first split the text at the "<{while(PATTERN)" opening tag; the closing parenthesis
+					// keeps a longer name that starts with PATTERN from being cut as well
+					String[] tmpSplit = Regex.Split(text, @"<\{while\(" + var + @"\)");
 
 					// set the correct part at the return text
 					ret += tmpSplit[0];
@@ -98,7 +99,7 @@ namespace efeTemplate {
 					String[] tmpSplit2 = Regex.Split(tmpSplit[1], @"</\{while\(" + var + @"\)\}>");
 					
 					// now put back the first split so that the first while can be handled alone
-					String whileElement = "<{while(" + var;
+					String whileElement = "<{while(" + var + ")";
 					whileElement += tmpSplit2[0] + "</{while(" + var + ")}>";
 					
 					// for each element in the array
@@ -115,7 +116,7 @@ namespace efeTemplate {
 					
 					// put the splitted text back together, so that the next while loop can be handled the same way
 					for(int i = 2; i < tmpSplit.Length; i++) {
-						text += "<{while(" + var + tmpSplit[i];
+						text += "<{while(" + var + ")" + tmpSplit[i];
 					}
 					
 					// find the while loop patterns
@@ -156,7 +157,7 @@ namespace efeTemplate {
 					Regex tmpRegex = new Regex(@"<\{if\(" + var + @"\)}>(.*)</\{if\(" + var + @"\)}>", RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace);
 					
 					//first split the text at the "<{if(P)}>" pattern
-					String[] tmpSplit = Regex.Split(text, @"<\{if\(" + var);
+					String[] tmpSplit = Regex.Split(text, @"<\{if\(" + var + @"\)");
 					
 					//becomes the one part of the text
 					retString += tmpSplit[0];
@@ -165,7 +166,7 @@ namespace efeTemplate {
 					String[] tmpSplit2 = Regex.Split(tmpSplit[1], @"</\{if\(" + var + @"\)\}>");
 					
 					// now put back the first split so that the first if can be handled alone
-					String ifElement = "<{if(" + var;
+					String ifElement = "<{if(" + var + ")";
 					ifElement += tmpSplit2[0] + "</{if(" + var + ")}>";
 					
 					// is the IF true?
@@ -179,7 +180,7 @@ namespace efeTemplate {
 					
 					// put the text back together starting at index 2, because 0 is the retString and 1 is handled
 					for(int i = 2; i < tmpSplit.Length; i++) {
-						text += "<{if(" + var + tmpSplit[i];
+						text += "<{if(" + var + ")" + tmpSplit[i];
 					}
 					matches = ifPattern.Matches(text);
 				}

@@ -596,7 +596,7 @@ namespace Easy_Feed_Editor
 					return "New entry";
 				if (lang == languages.Russian)
 					return "New entry";
-				return "Add an entry";
+				return "New entry";
 			}
 		}
 	}

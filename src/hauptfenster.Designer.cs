@@ -560,7 +560,7 @@ namespace Easy_Feed_Editor
 			this.schliessenToolStripMenuItem.Enabled = false;
 			this.schliessenToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("schliessenToolStripMenuItem.Image")));
 			this.schliessenToolStripMenuItem.Name = "schliessenToolStripMenuItem";
-			this.schliessenToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.X | System.Windows.Forms.Keys.Control)));
+			this.schliessenToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.W | System.Windows.Forms.Keys.Control)));
 			this.schliessenToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
 			this.schliessenToolStripMenuItem.Text = "Schliessen...";
 			this.schliessenToolStripMenuItem.Click += new System.EventHandler(this.SchliessenToolStripMenuItemClick);

@@ -33,7 +33,7 @@ namespace Easy_Feed_Editor
 			// Save stays off until the first edit (opened(false)). Save As and every other action
 			// that needs an open feed are enabled here.
 			config_info conf = new config_info();
-			if(conf.getBoolValue("display_preview_on_start"))
+			if(conf.getBoolValue("display_preview_on_start") && !backgroundWorker2.IsBusy)
 			{
 				backgroundWorker2.RunWorkerAsync();
 			}
@@ -228,7 +228,7 @@ namespace Easy_Feed_Editor
 			hist = new history(aktuelle_datei.compose_xml(feedTypes.rss));
 			form_aktualisieren();
 			canSave = false;
-			speichernUnterToolStripMenuItem.Enabled = false;
+			speichernToolStripMenuItem.Enabled = false;
 			info_language info = new info_language(conf.getUsedLanguageID());
 			zeige_info(info.fileSuccesfullySaved);
 		}
@@ -543,7 +543,7 @@ namespace Easy_Feed_Editor
 				case "en-us":
 					language.SelectedIndex = 4;
 					break;
-				case "fr-fr":
+				case "fr":
 					language.SelectedIndex = 5;
 					break;
 				case "es":
@@ -554,6 +554,9 @@ namespace Easy_Feed_Editor
 					break;
 				case "pl":
 					language.SelectedIndex = 8;
+					break;
+				case "ro":
+					language.SelectedIndex = 9;
 					break;
 				default:
 					language.Enabled = false;
@@ -933,6 +936,8 @@ namespace Easy_Feed_Editor
 			}
 			catch(Exception)
 			{
+				error_messages msg = new error_messages(new config_info().getUsedLanguageID());
+				this.fehler("EFE-3.0-BE-INT-1", msg.EFE_3_0_BE_INT_1, false);
 			}
 		}
 		
@@ -1269,10 +1274,14 @@ namespace Easy_Feed_Editor
 		
 		private void Enclosure_urlLeave(object sender, EventArgs e)
 		{
-			// An empty URL resets the hint to its neutral state without starting a download.
+			// An empty URL resets the hint to its neutral state without starting a download. While
+			// a check still runs, it is not started a second time.
 			if(!string.IsNullOrEmpty(enclosure_url.Text))
 			{
-				backgroundWorker2.RunWorkerAsync();
+				if(!backgroundWorker2.IsBusy)
+				{
+					backgroundWorker2.RunWorkerAsync();
+				}
 			}
 			else
 			{
@@ -1284,30 +1293,32 @@ namespace Easy_Feed_Editor
 		{
 			if(string.IsNullOrEmpty(enclosure_url.Text))
 			{
-				changePictureSizeInfoIcon(2);
+				this.Invoke(new MethodInvoker(delegate {
+					changePictureSizeInfoIcon(2);
+				}));
 				return;
 			}
 			
 			getMediaInformation media = new getMediaInformation(enclosure_url.Text);
 			if(!media.success)
 			{
-				error_messages msg = new error_messages(new config_info().getUsedLanguageID());
-				if(media.error == getMediaInformation.mediaErrors.unreachable)
-				{
-					fehler errorWindow = new fehler("EFE-3.0-BE-AS-1", msg.EFE_3_0_BE_AS_1);
-					errorWindow.ShowDialog();
-				}
-				else if(media.error == getMediaInformation.mediaErrors.notValid)
-				{
-					fehler errorWindow = new fehler("EFE-3.0-BE-AS-2", msg.EFE_3_0_BE_AS_2);
-					errorWindow.ShowDialog();
-				}
-				else if(media.error == getMediaInformation.mediaErrors.other)
-				{
-					fehler errorWindow = new fehler("EFE-3.0-BE-AS-3", msg.EFE_3_0_BE_AS_3);
-					errorWindow.ShowDialog();
-				}
 				this.Invoke(new MethodInvoker(delegate {
+					error_messages msg = new error_messages(new config_info().getUsedLanguageID());
+					if(media.error == getMediaInformation.mediaErrors.unreachable)
+					{
+						fehler errorWindow = new fehler("EFE-3.0-BE-AS-1", msg.EFE_3_0_BE_AS_1);
+						errorWindow.ShowDialog();
+					}
+					else if(media.error == getMediaInformation.mediaErrors.notValid)
+					{
+						fehler errorWindow = new fehler("EFE-3.0-BE-AS-2", msg.EFE_3_0_BE_AS_2);
+						errorWindow.ShowDialog();
+					}
+					else if(media.error == getMediaInformation.mediaErrors.other)
+					{
+						fehler errorWindow = new fehler("EFE-3.0-BE-AS-3", msg.EFE_3_0_BE_AS_3);
+						errorWindow.ShowDialog();
+					}
 					enclosure_url.Text = "";
 					changePictureSizeInfoIcon(2);
 				}));
@@ -1318,11 +1329,12 @@ namespace Easy_Feed_Editor
 			// URL.
 			if(media.MimeType == "image/gif" || media.MimeType == "image/jpeg" || media.MimeType == "image/tiff" || media.MimeType == "image/png" || media.MimeType == "image/bmp")
 			{
-				pictureBox4.ImageLocation = media.localTemp;
 				Bitmap picture = new Bitmap(media.localTemp);
 				// the recommended aspect ratio is 2:1
 				int status = ((double)picture.Width / (double)picture.Height == 2d) ? 1 : 0;
+				picture.Dispose();
 				this.Invoke(new MethodInvoker(delegate {
+					pictureBox4.ImageLocation = media.localTemp;
 					changePictureSizeInfoIcon(status);
 				}));
 				return;

@@ -234,6 +234,55 @@ namespace Easy_Feed_Editor
 			Assert.AreEqual(new string[] { "Copy of Second", "First" }, new string[] { saved[0].title, saved[1].title });
 		}
 
+		[Test]
+		public void cutShortcutInTitleLeavesFeedOpen()
+		{
+			clickAndChoose("toolStripButton1", folder + "/sample.rss");
+			TextBox title = find<TextBox>("titel");
+			title.Focus();
+			Message key = Message.Create(title.Handle, 0x100, (IntPtr)Keys.X, IntPtr.Zero);
+			typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(title, new object[] { key, Keys.Control | Keys.X });
+			Assert.IsTrue(find<TabControl>("tabControl1").Enabled);
+		}
+
+		[Test]
+		public void logoPreviewWhileCheckStillRuns()
+		{
+			clickAndChoose("toolStripButton1", folder + "/sample.rss");
+			MemoryStream png = new MemoryStream();
+			using (System.Drawing.Bitmap logo = new System.Drawing.Bitmap(200, 100))
+			{
+				logo.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+			}
+			// the server answers only once the field has been left a second time
+			ManualResetEvent release = new ManualResetEvent(false);
+			System.Net.Sockets.TcpListener server = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+			server.Start();
+			server.BeginAcceptSocket(delegate(IAsyncResult r) {
+				using (System.Net.Sockets.Socket s = server.EndAcceptSocket(r))
+				{
+					s.Receive(new byte[4096]);
+					release.WaitOne();
+					s.Send(System.Text.Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: " + png.Length + "\r\n\r\n"));
+					s.Send(png.ToArray());
+				}
+			}, null);
+			TextBox url = find<TextBox>("enclosure_url");
+			url.Text = "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/logo.png";
+			System.Reflection.MethodInfo leave = typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			leave.Invoke(url, new object[] { EventArgs.Empty });
+			leave.Invoke(url, new object[] { EventArgs.Empty });
+			release.Set();
+			Control ok = find<Control>("pictureSizeOk");
+			for (int i = 0; i < 100 && !ok.Visible; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+			server.Stop();
+			Assert.IsTrue(ok.Visible);
+		}
+
 		// raises the control's KeyDown as a key pressed on it does
 		static void press(Control c, Keys key)
 		{

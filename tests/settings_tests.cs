@@ -63,6 +63,19 @@ namespace Easy_Feed_Editor
 			main.Dispose();
 		}
 
+		[Test]
+		public void settingsWindowThatFailsShowsError()
+		{
+			Directory.Delete(config_helper_class.path_of_config() + "additional_tags", true);
+			hauptfenster main = test_config.mainWindow();
+			using (dialog_watcher w = new dialog_watcher(null))
+			{
+				((ToolStripMenuItem)((MenuStrip)find(main, "menuStrip1")).Items[1]).DropDownItems["einstellungenToolStripMenuItem"].PerformClick();
+				Assert.AreEqual(new string[] { "fehler" }, w.seen);
+			}
+			main.Dispose();
+		}
+
 		static Process startUpdateServer(string latest)
 		{
 			// tests/run.sh sets http_proxy: WebClient reads it only once per process

@@ -113,11 +113,11 @@ namespace Easy_Feed_Editor
 				// The type comes from the registry "Content Type" value for the extension, not
 				// from the downloaded bytes; unregistered extensions keep the default.
 				string ext = Path.GetExtension(path.ToLower());
-				RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey(ext);
-				if (registryKey != null && registryKey.GetValue("Content Type") != null)
-					contentType = registryKey.GetValue("Content Type").ToString();
-				if (registryKey != null)
-					registryKey.Close();
+				using (RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey(ext))
+				{
+					if (registryKey != null && registryKey.GetValue("Content Type") != null)
+						contentType = registryKey.GetValue("Content Type").ToString();
+				}
 				internal_MimeType = contentType;
 			}
 		}

@@ -256,17 +256,7 @@ namespace Easy_Feed_Editor
 			}
 			// the server answers only once the field has been left a second time
 			ManualResetEvent release = new ManualResetEvent(false);
-			System.Net.Sockets.TcpListener server = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-			server.Start();
-			server.BeginAcceptSocket(delegate(IAsyncResult r) {
-				using (System.Net.Sockets.Socket s = server.EndAcceptSocket(r))
-				{
-					s.Receive(new byte[4096]);
-					release.WaitOne();
-					s.Send(System.Text.Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: " + png.Length + "\r\n\r\n"));
-					s.Send(png.ToArray());
-				}
-			}, null);
+			System.Net.Sockets.TcpListener server = test_config.answerOnce(png.ToArray(), release);
 			TextBox url = find<TextBox>("enclosure_url");
 			url.Text = "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/logo.png";
 			System.Reflection.MethodInfo leave = typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

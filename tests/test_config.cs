@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Easy_Feed_Editor
@@ -39,6 +42,26 @@ namespace Easy_Feed_Editor
 				main.Show();
 			}
 			return main;
+		}
+
+		/// <summary>
+		/// A listener on 127.0.0.1 that answers one HTTP request with this body once release is set.
+		/// The caller stops it.
+		/// </summary>
+		public static TcpListener answerOnce(byte[] body, System.Threading.WaitHandle release)
+		{
+			TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+			server.Start();
+			server.BeginAcceptSocket(delegate(IAsyncResult r) {
+				using (Socket s = server.EndAcceptSocket(r))
+				{
+					s.Receive(new byte[4096]);
+					release.WaitOne();
+					s.Send(Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: " + body.Length + "\r\n\r\n"));
+					s.Send(body);
+				}
+			}, null);
+			return server;
 		}
 	}
 

@@ -62,15 +62,7 @@ namespace Easy_Feed_Editor
         private static string mimeOf(string file)
         {
             // a listener on 127.0.0.1 answers the one request with a few bytes
-            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
-            server.Start();
-            server.BeginAcceptSocket(delegate(IAsyncResult r) {
-                using (Socket s = server.EndAcceptSocket(r))
-                {
-                    s.Receive(new byte[4096]);
-                    s.Send(Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: 3\r\n\r\njpg"));
-                }
-            }, null);
+            TcpListener server = test_config.answerOnce(Encoding.ASCII.GetBytes("jpg"), new System.Threading.ManualResetEvent(true));
             getMediaInformation mediaobj = new getMediaInformation("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + file);
             server.Stop();
             File.Delete(mediaobj.localTemp);

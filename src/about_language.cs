@@ -11,7 +11,7 @@ namespace Easy_Feed_Editor
         /// The language number is passed straight to the base class. That means an object is fixed
         /// to one language, and a new object is needed after the language changes.
         /// </summary>
-        public about_language(int languageNumber) :base(languageNumber)//translated
+        public about_language(int languageNumber) :base(languageNumber)
         {
             //empty
         }
@@ -21,27 +21,27 @@ namespace Easy_Feed_Editor
         /// fallback languages would show something different from English.
         /// </summary>
         public string aboutEasyFeedEditor { get {
-            if (lang == languages.German)//translated
+            if (lang == languages.German)
             {
                 return "Über Easy Feed Editor";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "About Easy Feed Editor";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Despre Easy Feed Editor";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Acerca de Easy Feed Editor";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "O programie Easy Feed Editor";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "О Easy Feed Editor";
             }
@@ -57,27 +57,27 @@ namespace Easy_Feed_Editor
         /// with how that dialog is laid out.
         /// </summary>
         public string aboutEasyFeedEditorText { get {
-            if (lang == languages.German)//translated
+            if (lang == languages.German)
             {
                 return "Mit dem Programm Easy Feed Editor kann man ganz einfach und bequem RSS- und ATOM-Feeds erstellen und bearbeiten. \n\nDieses Programm ist Open Source und steht unter der GNU GPL v3 oder (auf deinen Wunsch hin) einer späteren Version. Die Lizenz findest du unten.\n\nUpdates und Problemlösungen sind auf de.rss-writer.example verfügbar.";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "Use Easy Feed Editor to easily create and edit your own feeds. \nThis program is OpenSource and licensed under the terms of GNU GPL v3 or (at your option) any later version. See the box below for more information.\n\nUpdates and solutions are available at rss-writer.example .";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Utilizați Easy Feed Editor pentru a vă crea și modifica cu ușurință propriile feed-uri. \nAcest program este OpenSource și este sub licența GNU GPL v3 sau (după preferință) a oricărei versiuni mai recente. Consultați textul de mai jos pentru informații suplimentare.";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Utilice Easy Feed Editor para crear y editar sus feeds \n Este programa es OpenSource y está licenciado bajo los términos de GNU GPL v3 o (a su opinión) cualquier versión posterior. Vea la caja de abajo para mas información.\n\rLas Actualizaciones y soluciones a problemas están disponibles en rss-writer.example .";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Program Easy Feed Reader ułatwia tworzenie i edytowanie własnych kanałów informacyjnych. \nAplikacja jest rozpowszechniana na licencji GNU GPL w wersji 3 lub  późniejszej, a jej kod źródłowy jest ogólnie dostępny. Więcej informacji znajduje się poniżej. \n\nUatkualnienia oraz informacje o pomocy dostępne są pod adresem rss-writer.example.";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Используйте Easy Feed Editor для легкого создания и редактирования Ваших собственных фидов. \nЭто программа относится к OpenSource и распространяется по лицензии GNU GPL v3 или (на Ваш выбор) любой поздней версией. Смотрите текст выше для большей информации.\n\nОбновления и программа доступны на сайте rss-writer.example .";
             }
@@ -109,27 +109,27 @@ namespace Easy_Feed_Editor
         /// Heading above the list of projects the tool builds on.
         /// </summary>
         public string projectsEfeIsBasedOn { get {
-            if (lang == languages.German)//translated
+            if (lang == languages.German)
             {
                 return "Zugrundeliegende Projekte";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "Projects Easy Feed Editor is based on";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Proiecte pe care se bazează Easy Feed Editor";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "El proyecto Easy Feed Editor está basado en";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Projekt Easy Feed Editor bazuje na następujących komponentach:";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Проекты, на которых основывается Easy Feed Editor";
             }
@@ -148,23 +148,23 @@ namespace Easy_Feed_Editor
             {
                 return "Version";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "Version";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Versiune";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Versión";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Wersja";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Версия";
             }
@@ -183,23 +183,23 @@ namespace Easy_Feed_Editor
             {
                 return "Nach Updates suchen";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "Search for updates";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Caută actualizări";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Buscar actualizaciones";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Aktualizuj";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Поиск обновлений";
             }
@@ -233,23 +233,23 @@ namespace Easy_Feed_Editor
             {
                 return "Das Tool ist auf dem neusten Stand.";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "There are no updates available right now.";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Momentan nu este disponibilă nicio actualizare.";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "No hay actualizaciones disponibles en el momento";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Brak uaktualnień do pobrania.";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Никаких новых обновлений сейчас нет.";
             }
@@ -268,23 +268,23 @@ namespace Easy_Feed_Editor
             {
                 return "Die Updateprüfung wurde bereits gestartet. Bitte habe noch einen Moment Geduld.";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "Easy Feed Editor is currently checking for updates. Please wait a moment.";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Easy Feed Editor caută actualizări. Vă rugăm să așteptați un moment.";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Easy Feed Editor está buscando actualizaciones en este momento. Por favor espere un momento.";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Czekaj, program Easy Feed Editor sprawdza dostępność uaktualnień...";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Easy Feed Editor проверяет обновления. Пожалуйста, подождите немного.";
             }

@@ -11,7 +11,7 @@ namespace Easy_Feed_Editor
 
         public additionsContainer() {
             //empty
-        }//translated
+        }
 
         public void addAddition(additions_eintrag additionsObject)
         {

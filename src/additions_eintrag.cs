@@ -7,7 +7,7 @@ namespace Easy_Feed_Editor
     /// The extra namespaced tags of one feed entry. It holds the tag names, their values, and the
     /// prefix and namespace URI that come from the declaration file named in the configuration.
     /// </summary>
-    public class additions_eintrag:ICloneable//translated
+    public class additions_eintrag:ICloneable
     {
         private bool is_used;
         private string[] attributes = new string[0];
@@ -20,7 +20,7 @@ namespace Easy_Feed_Editor
         /// Builds an entry from tag XML saved earlier. Initialize runs before the try, so a damaged
         /// declaration still throws out of this constructor.
         /// </summary>
-        public additions_eintrag(string xml)//translated for xml
+        public additions_eintrag(string xml)
         {
             is_used = true;
             Initialize();
@@ -60,7 +60,7 @@ namespace Easy_Feed_Editor
             }
         }
 
-        public additions_eintrag()//translated
+        public additions_eintrag()
         {
             Initialize();
         }

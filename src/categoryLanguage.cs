@@ -6,7 +6,7 @@ namespace Easy_Feed_Editor
     /// </summary>
     public class categoryLanguage:newLanguageBaseClass
     {
-        public categoryLanguage(int languageNumber) :base(languageNumber)//translated
+        public categoryLanguage(int languageNumber) :base(languageNumber)
         {
             //empty
         }
@@ -19,23 +19,23 @@ namespace Easy_Feed_Editor
             {
                 return "Eine Kategorie löschen";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "Delete a category";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Șterge o categorie";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Borrar la categoría";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Usuwanie kategorii";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Удалить категорию";
             }
@@ -49,27 +49,27 @@ namespace Easy_Feed_Editor
         /// Title for the rename action.
         /// </summary>
         public string renameCategory { get {
-            if (lang == languages.German)//translated
+            if (lang == languages.German)
             {
                 return "Eine Kategorie umbenennen";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "Rename a category";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Schimbă denumirea unei categorii";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Renombrar la categoría";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Zmiana nazwy kategori";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Переименовать категорию";
             }
@@ -83,27 +83,27 @@ namespace Easy_Feed_Editor
         /// Label for the field where the replacement name is typed.
         /// </summary>
         public string newName { get {
-            if (lang == languages.German)//translated
+            if (lang == languages.German)
             {
                 return "Neuer Name";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "New name";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Denumire nouă";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Nuevo nombre";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Nowa nazwa";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "Новое имя";
             }
@@ -118,27 +118,27 @@ namespace Easy_Feed_Editor
         /// Shown when there are no categories yet.
         /// </summary>
         public string noCategorySet { get {
-            if (lang == languages.German)//translated
+            if (lang == languages.German)
             {
                 return "Es sind noch keine Kategorien definiert.";
             }
-            else if (lang == languages.English)//translated
+            else if (lang == languages.English)
             {
                 return "You don't have an categories yet.";
             }
-            else if (lang == languages.Romanian)//translated
+            else if (lang == languages.Romanian)
             {
                 return "Deocamdată nu aveți nicio categorie.";
             }
-            else if (lang == languages.Spanish)//translated
+            else if (lang == languages.Spanish)
             {
                 return "Usted no tiene categorías actualmente.";
             }
-            else if (lang == languages.Polish)//translated
+            else if (lang == languages.Polish)
             {
                 return "Żadne kategorie nie zostały jeszcze zdefiniowane.";
             }
-            else if (lang == languages.Russian)//translated
+            else if (lang == languages.Russian)
             {
                 return "У Вас пока нет никаких категорий.";
             }

@@ -21,7 +21,7 @@ namespace Easy_Feed_Editor
         }
         protected languages lang;
 
-        public newLanguageBaseClass(int languageNumber)//translated
+        public newLanguageBaseClass(int languageNumber)
         {
             // The number is cast without a range check.
             lang = (languages) languageNumber;

@@ -23,17 +23,14 @@ namespace Easy_Feed_Editor
 		{
 			if (use_local)
 			{
-				string path = "";
 				if (use_linux)
-					path = Application.StartupPath + "/config/";
+					return Application.StartupPath + "/config/";
 				else
-					path = Application.StartupPath + "\\config\\";
-				return path;
+					return Application.StartupPath + "\\config\\";
 			}
 			else
 			{
-				string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Easy Feed Editor", "config") + System.IO.Path.DirectorySeparatorChar;
-				return path;
+				return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Easy Feed Editor", "config") + System.IO.Path.DirectorySeparatorChar;
 			}
 		}
 

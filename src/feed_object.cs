@@ -85,7 +85,7 @@ namespace Easy_Feed_Editor
                     {
                         // If no addition exists for this index, the entry keeps whatever
                         // additionalXml it already had and the loop goes on.
-                        entries[i].additionalXml = container.getAddition(i, entries.Length).compose_xml(); ;
+                        entries[i].additionalXml = container.getAddition(i, entries.Length).compose_xml();
                     }
                     catch (IndexOutOfRangeException)
                     {

@@ -1331,7 +1331,7 @@ namespace Easy_Feed_Editor
 			{
 				Bitmap picture = new Bitmap(media.localTemp);
 				// the recommended aspect ratio is 2:1
-				int status = ((double)picture.Width / (double)picture.Height == 2d) ? 1 : 0;
+				int status = ((double)picture.Width / picture.Height == 2d) ? 1 : 0;
 				picture.Dispose();
 				this.Invoke(new MethodInvoker(delegate {
 					pictureBox4.ImageLocation = media.localTemp;

@@ -328,7 +328,7 @@ namespace Easy_Feed_Editor
             char[] array = value.ToCharArray();
             for (int i = 0; i < array.Length; i++)
             {
-                int number = (int)array[i];
+                int number = array[i];
 
                 if (number >= 'a' && number <= 'z')
                 {

@@ -79,8 +79,7 @@ namespace efeTemplate {
 				
 				// till there are loops to be found
 				while(matches.Count > 0) {
-					String var = "";
-					var = matches[0].Groups[1].Value;
+					String var = matches[0].Groups[1].Value;
 					// The greedy (.*) stays bounded because whileElement ends at the first closing
 					// tag of this name.
 					Regex tmpRegex = new Regex(@"<\{while\(" + var + @"\)}>(.*)</\{while\(" + var + @"\)}>", RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace);

@@ -309,12 +309,12 @@ namespace Easy_Feed_Editor
 			entries.add_var("entry_content", contents);
 			entries.add_var("entry_author", authors);
 			entries.add_var("entry_date", dates);
-			tpl.assing_array("entries", entries);
+			tpl.assign_array("entries", entries);
 
 			efeTplArray furtherLinks = new efeTplArray();
 			furtherLinks.add_var("link_title", Array.ConvertAll(linkTitles, WebUtility.HtmlEncode));
 			furtherLinks.add_var("link_target", Array.ConvertAll(linkTargets, WebUtility.HtmlEncode));
-			tpl.assing_array("links", furtherLinks);
+			tpl.assign_array("links", furtherLinks);
 
 			string page;
 			try

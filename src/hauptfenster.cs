@@ -119,7 +119,7 @@ namespace Easy_Feed_Editor
 			}
 			
 			SizeChanged += new EventHandler(OnSizeChanged);
-			Closing += new System.ComponentModel.CancelEventHandler(hauptfenstClose);
+			Closing += new System.ComponentModel.CancelEventHandler(hauptfensterClose);
 			
 			language_support();
 			showInformationForExperts(conf.getBoolValue("enable_expert_info"));
@@ -410,7 +410,7 @@ namespace Easy_Feed_Editor
 			}
 		}
 		
-		private void hauptfenstClose(object sender, CancelEventArgs e)
+		private void hauptfensterClose(object sender, CancelEventArgs e)
 		{
 			// e.Cancel is never set, so closing the window always proceeds; the prompt only offers
 			// to save first.

@@ -118,8 +118,8 @@ namespace Easy_Feed_Editor
 			entry.add_var("title", new string[] { "a" });
 			efeTplArray part = new efeTplArray();
 			part.add_var("part", new string[] { "x", "y" });
-			tpl.assing_array("entry", entry);
-			tpl.assing_array("entry_part", part);
+			tpl.assign_array("entry", entry);
+			tpl.assign_array("entry_part", part);
 			Assert.AreEqual("[](x,y,)", tpl.parse());
 		}
 

@@ -29,7 +29,7 @@ namespace efeTemplate {
 			variableValues.Add(content);
 		}
 		
-		public void assing_array(string name, efeTplArray a) {
+		public void assign_array(string name, efeTplArray a) {
 			arrayNames.Add(name);
 			arrays.Add(a);
 		}

@@ -35,25 +35,9 @@ namespace Easy_Feed_Editor
         /// </summary>
         private Timer t1 = new Timer();
         private TextBox tb;
-        /// <summary>
-        /// Backing delegates for the explicit event accessors. t1_Tick and prepare_for_getting_html
-        /// invoke them directly.
-        /// </summary>
-        private EventHandler<EventArgs> finishedHandlers;
 
-        public override event EventHandler<EventArgs> finished
-        {
-            add { finishedHandlers += value; }
-            remove { finishedHandlers -= value; }
-        }
-
-        private EventHandler<EventArgs> readyToReturnHtmlHandlers;
-
-        public override event EventHandler<EventArgs> readyToReturnHtml
-        {
-            add { readyToReturnHtmlHandlers += value; }
-            remove { readyToReturnHtmlHandlers -= value; }
-        }
+        public override event EventHandler<EventArgs> finished;
+        public override event EventHandler<EventArgs> readyToReturnHtml;
 
         public simpleTextEditor()
         {
@@ -68,14 +52,14 @@ namespace Easy_Feed_Editor
             // Disabling the timer before raising finished makes it one-shot, so finished is raised
             // once per init call.
             t1.Enabled = false;
-            finishedHandlers(this, new EventArgs());
+            finished(this, new EventArgs());
         }
 
         public override void prepare_for_getting_html()
         {
             // The text box needs no preparation, so readiness is signalled at once, synchronously,
             // inside this call.
-            readyToReturnHtmlHandlers(this, new EventArgs());
+            readyToReturnHtml(this, new EventArgs());
         }
 
         public override string get_html()

@@ -228,7 +228,6 @@ namespace Easy_Feed_Editor
 			hist = new history(aktuelle_datei.compose_xml(feedTypes.rss));
 			form_aktualisieren();
 			canSave = false;
-			speichernToolStripMenuItem.Enabled = false;
 			info_language info = new info_language(conf.getUsedLanguageID());
 			zeige_info(info.fileSuccesfullySaved);
 		}
